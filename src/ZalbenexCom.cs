@@ -1,0 +1,36 @@
+namespace Obsalin
+{
+    using System.Windows.Forms;
+    using AngleSharp;
+    using AngleSharp.Html.Parser;
+    using Microsoft.Web.WebView2.Core;
+    using Newtonsoft.Json;
+    using Obsalin.Debug;
+    using Obsalin.Util;
+    using Serenity.Services;
+    using Z.ExtensionMethods;
+
+    public class ZalbenexUser
+    {
+        public ZalbenexUser data { get; set; }
+    }
+
+    public class ZalbenexUserData
+    {
+        public string about { get; set; }
+        public bool anonymous { get; set; }
+        public bool has_phone { get; set; }
+        public int id { get; set; }
+        public ZalbenexUserImages[] images { get; set; }
+        public bool is_banned { get; set; }
+        public bool is_business { get; set; }
+        public bool is_phone_visible { get; set; }
+        public string lang { get; set; }
+        public object locations { get; set; }
+        public string name { get; set; }
+        public bool name_provided { get; set; }
+        public string phone { get; set; }
+        public ZalbenexShowroomAddress showroom_address { get; set; }
+        public string verification_status { get; set; }
+    }
+}
