@@ -12,7 +12,7 @@ namespace Obsalin
 
     public class ZalbenexUser
     {
-        public ZalbenexUser data { get; set; }
+        public ZalbenexUserData data { get; set; }
     }
 
     public class ZalbenexUserData
